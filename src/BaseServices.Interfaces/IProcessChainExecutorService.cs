@@ -1,0 +1,11 @@
+namespace Sebarf.ProcessChains.Interfaces
+{
+    public interface IProcessChainExecutorService
+    {
+        #region Methods
+
+        object Process<TToHandle>(TToHandle o);
+
+        #endregion // Methods
+    }
+}

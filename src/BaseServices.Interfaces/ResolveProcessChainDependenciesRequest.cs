@@ -1,0 +1,17 @@
+using System;
+using Sebarf.Core.Interfaces;
+
+namespace Sebarf.ProcessChains.Interfaces
+{
+    [Serializable]
+    public class ResolveProcessChainDependenciesRequest : IRequest
+    {
+        #region CTORs
+
+        public ResolveProcessChainDependenciesRequest()
+        {
+        }
+
+        #endregion // CTORs
+    }
+}
