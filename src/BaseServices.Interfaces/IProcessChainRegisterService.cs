@@ -1,10 +1,12 @@
+using Utils;
+
 namespace Sebarf.ProcessChains.Interfaces
 {
     public interface IProcessChainRegisterService
     {
         #region Methods
 
-        void RegisterProcessChain(Utils.IProcessStep processStep);
+        void RegisterProcessChain(IProcessStep processStep);
 
         #endregion // Methods
     }
